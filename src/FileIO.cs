@@ -11,14 +11,12 @@ namespace UnityPluginForWindowsPhone
             byte[] bytes = Encoding.UTF8.GetBytes(json);
             string encodedText = Convert.ToBase64String(bytes);
 
-            // Encoding to Base64 and decoding straight back yields the same bytes, so the result
-            // is just the UTF-8 JSON bytes.
-            return Convert.FromBase64String(encodedText);
+            return Encoding.UTF8.GetBytes(encodedText);
         }
 
         public static T DeserializeObject<T>(string data)
         {
-            // Expects Base64 of UTF-8 JSON, unlike SerializeObject's raw bytes; plain JSON or
+            // Expects Base64 of UTF-8 JSON; plain JSON or
             // malformed Base64 throws FormatException.
             byte[] newBytes = Convert.FromBase64String(data);
             string json = Encoding.UTF8.GetString(newBytes, 0, newBytes.Length);
